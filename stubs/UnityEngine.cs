@@ -16,7 +16,7 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; } = new GameObject();
 
-        // As the engine calls Awake, Start and Update.
+        // Calls the named method, private ones too, as the engine calls Awake, Start and Update.
         public void SendMessage(string methodName) =>
             GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
                 .Invoke(this, null);
