@@ -57,7 +57,7 @@ public class AdmobAds : MonoBehaviour
     {
         string adUnitId = "YOUR_BANNER_AD_UNIT_ID";
 
-        BannerView bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Top);
+        bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Top);
         AdRequest request = new AdRequest.Builder().Build();
         bannerView.LoadAd(request);
         bannerView.Show();
